@@ -1,0 +1,97 @@
+using System;
+using System.Text;
+using System.Management;
+using System.Collections;
+namespace DCAppUI
+{
+    /// <summary>
+    /// 类说明:有线网络状态确定
+    /// </summary>
+    public class LANStateHelper
+    {
+        /// <summary>
+        /// True when a connected physical adapter's description contains the instance name of an
+        /// NDIS adapter whose physical medium type is not 9. A query that fails shows a message box
+        /// and leaves its list empty or partial, so the result falls toward false.
+        /// </summary>
+        public bool IsLanActive()
+        {
+            ArrayList arrLanName = new ArrayList();
+            try
+            {
+                ManagementObjectSearcher mosPhysical = new ManagementObjectSearcher("root\\WMI", "SELECT * FROM MSNdis_PhysicalMediumType");
+                foreach (ManagementObject mo in mosPhysical.Get())
+                {
+
+                    StringBuilder msg = new StringBuilder();
+                    msg.AppendFormat("Active: {0}", mo["Active"]);
+                    msg.AppendFormat("InstanceName: {0}", mo["InstanceName"]);
+                    msg.AppendFormat("NdisPhysicalMediumType: {0}", mo["NdisPhysicalMediumType"]);
+                    // Parsing throws FormatException or NullReferenceException when the property
+                    // is missing or not numeric. Only ManagementException is caught here, so those
+                    // errors reach the caller.
+                    int type = int.Parse(mo["NdisPhysicalMediumType"].ToString());
+                    if (type != 9)
+                    {
+                        arrLanName.Add(mo["InstanceName"]);
+                    }
+
+                }
+            }
+            catch (ManagementException e)
+            {
+                System.Windows.Forms.MessageBox.Show("An error occurred while querying for WMI data: " + e.Message);
+            }
+
+
+            ArrayList arrSystemName = new ArrayList();
+            try
+            {
+                // Only adapters whose NetConnectionStatus equals the Connected value are returned,
+                // so the loop below sees connected adapters only.
+                ManagementObjectSearcher mosNetworkAdapter = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_NetworkAdapter WHERE NetConnectionStatus = " + (int)MediaConnectState.Connected);
+                foreach (ManagementObject mo in mosNetworkAdapter.Get())
+                {
+
+                    StringBuilder msg = new StringBuilder();
+                    msg.AppendFormat("Caption: {0} \nDescription: {1}\nNetConnectionStatus: {2}\nPhysicalAdapter: {3}", mo["Caption"], mo["Description"], mo["NetConnectionStatus"], mo["PhysicalAdapter"]);
+
+                    mo["NetConnectionStatus"].ToString();
+                    string strPhysicalAdapter = mo["PhysicalAdapter"].ToString();
+                    // Only physical adapters are kept, comparing the property's string form with
+                    // "True".
+                    if (strPhysicalAdapter == "True")
+                    {
+                        arrSystemName.Add(mo["Description"]);
+                    }
+
+                }
+            }
+            catch (ManagementException e)
+            {
+                System.Windows.Forms.MessageBox.Show("An error occurred while querying for WMI data: " + e.Message);
+            }
+
+
+
+            // A substring match, not equality, links the two lists: a CIMV2 description counts
+            // when it contains a WMI instance name. An empty instance name would match every
+            // description.
+            foreach (string strName in arrSystemName)
+            {
+                foreach (string strNameExited in arrLanName)
+                {
+                    if (strName.Contains(strNameExited))
+                    {
+                        return true;
+                    }
+                }
+
+            }
+            return false;
+        }
+
+    }
+
+
+}
