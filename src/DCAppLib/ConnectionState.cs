@@ -1,0 +1,15 @@
+namespace DCAppLib
+{
+    /// <summary>
+    /// The connection state the UI shows.
+    /// </summary>
+    public enum ConnectionState
+    {
+        Unknown,
+        Connecting,
+        Display,
+        Connected,
+        Disconnecting,
+        Disconnected
+    }
+}

@@ -1,0 +1,11 @@
+namespace DCAppLib
+{
+    /// <summary>
+    /// A connection state with the text shown for it.
+    /// </summary>
+    public class StateEvent
+    {
+        public string _msg;
+        public ConnectionState _state;
+    }
+}
