@@ -19,8 +19,9 @@ namespace DCAppUI
             ArrayList arrLanName = new ArrayList();
             try
             {
-                ManagementObjectSearcher mosPhysical = new ManagementObjectSearcher("root\\WMI", "SELECT * FROM MSNdis_PhysicalMediumType");
-                foreach (ManagementObject mo in mosPhysical.Get())
+                using (ManagementObjectSearcher mosPhysical = new ManagementObjectSearcher("root\\WMI", "SELECT * FROM MSNdis_PhysicalMediumType"))
+                using (ManagementObjectCollection mocPhysical = mosPhysical.Get())
+                foreach (ManagementObject mo in mocPhysical)
                 {
 
                     StringBuilder msg = new StringBuilder();
@@ -49,8 +50,9 @@ namespace DCAppUI
             {
                 // Only adapters whose NetConnectionStatus equals the Connected value are returned,
                 // so the loop below sees connected adapters only.
-                ManagementObjectSearcher mosNetworkAdapter = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_NetworkAdapter WHERE NetConnectionStatus = " + (int)MediaConnectState.Connected);
-                foreach (ManagementObject mo in mosNetworkAdapter.Get())
+                using (ManagementObjectSearcher mosNetworkAdapter = new ManagementObjectSearcher("root\\CIMV2", "SELECT * FROM Win32_NetworkAdapter WHERE NetConnectionStatus = " + (int)MediaConnectState.Connected))
+                using (ManagementObjectCollection mocNetworkAdapter = mosNetworkAdapter.Get())
+                foreach (ManagementObject mo in mocNetworkAdapter)
                 {
 
                     StringBuilder msg = new StringBuilder();

@@ -22,11 +22,17 @@ namespace System.Management
         }
     }
 
+    /// <summary>The objects a query returns; the stand-in holds no native handle to release.</summary>
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable
+    {
+        public void Dispose() { }
+    }
+
     /// <summary>
     /// Runs "SELECT * FROM Class [WHERE Property = value]" on root\WMI MSNdis_PhysicalMediumType
     /// and root\CIMV2 Win32_NetworkAdapter, an object an interface; other classes give none.
     /// </summary>
-    public class ManagementObjectSearcher
+    public class ManagementObjectSearcher : IDisposable
     {
         readonly string scope;
         readonly string query;
@@ -37,11 +43,11 @@ namespace System.Management
             this.query = queryString;
         }
 
-        public List<ManagementObject> Get()
+        public ManagementObjectCollection Get()
         {
             Match m = Regex.Match(query, @"FROM\s+(\w+)(?:\s+WHERE\s+(\w+)\s*=\s*'?([^']*?)'?\s*)?$", RegexOptions.IgnoreCase);
             string cls = (scope + ":" + m.Groups[1].Value).ToUpperInvariant();
-            List<ManagementObject> result = new List<ManagementObject>();
+            ManagementObjectCollection result = new ManagementObjectCollection();
             if (cls != @"ROOT\WMI:MSNDIS_PHYSICALMEDIUMTYPE" && cls != @"ROOT\CIMV2:WIN32_NETWORKADAPTER")
                 return result;
             string netDir = Environment.GetEnvironmentVariable("WMI_NET_DIR") ?? "/sys/class/net";
@@ -74,5 +80,7 @@ namespace System.Management
             }
             return result;
         }
+
+        public void Dispose() { }
     }
 }

@@ -49,15 +49,15 @@ namespace DCAppUI.ACUVista
             return true;
         }
         /// <summary>
-        /// Checks that the profile name is filled and accepted by the parent.
+        /// Checks that the profile name and ssid are filled and the name is accepted by the parent.
         /// </summary>
         /// <returns>
         /// error return false, other return true;
         /// </returns>
         public bool ValidateCfg()
         {
-            // Only an empty name is rejected here; a name of spaces passes.
-            if (txtClientProfileName.Text == "")
+            // Only an empty name or ssid is rejected here; spaces pass.
+            if (txtClientProfileName.Text == "" || txtClientNetWorkName.Text == "")
             {
                 MessageBox.Show("Fill the profiel name and ssid");
                 return false;
