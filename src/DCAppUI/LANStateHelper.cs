@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using System.Management;
 using System.Collections;
 namespace DCAppUI
@@ -24,10 +23,6 @@ namespace DCAppUI
                 foreach (ManagementObject mo in mocPhysical)
                 {
 
-                    StringBuilder msg = new StringBuilder();
-                    msg.AppendFormat("Active: {0}", mo["Active"]);
-                    msg.AppendFormat("InstanceName: {0}", mo["InstanceName"]);
-                    msg.AppendFormat("NdisPhysicalMediumType: {0}", mo["NdisPhysicalMediumType"]);
                     // Parsing throws FormatException or NullReferenceException when the property
                     // is missing or not numeric. Only ManagementException is caught here, so those
                     // errors reach the caller.
@@ -55,10 +50,6 @@ namespace DCAppUI
                 foreach (ManagementObject mo in mocNetworkAdapter)
                 {
 
-                    StringBuilder msg = new StringBuilder();
-                    msg.AppendFormat("Caption: {0} \nDescription: {1}\nNetConnectionStatus: {2}\nPhysicalAdapter: {3}", mo["Caption"], mo["Description"], mo["NetConnectionStatus"], mo["PhysicalAdapter"]);
-
-                    mo["NetConnectionStatus"].ToString();
                     string strPhysicalAdapter = mo["PhysicalAdapter"].ToString();
                     // Only physical adapters are kept, comparing the property's string form with
                     // "True".
@@ -81,9 +72,9 @@ namespace DCAppUI
             // description.
             foreach (string strName in arrSystemName)
             {
-                foreach (string strNameExited in arrLanName)
+                foreach (string strLanName in arrLanName)
                 {
-                    if (strName.Contains(strNameExited))
+                    if (strName.Contains(strLanName))
                     {
                         return true;
                     }

@@ -61,11 +61,9 @@ namespace System.Management
                     {
                         mo.props["InstanceName"] = name;
                         mo.props["NdisPhysicalMediumType"] = Directory.Exists(Path.Combine(dir, "wireless")) ? 9u : 0u;
-                        mo.props["Active"] = true;
                     }
                     else
                     {
-                        mo.props["Caption"] = name;
                         mo.props["Description"] = name;
                         mo.props["NetConnectionStatus"] = File.ReadAllText(Path.Combine(dir, "operstate")).Trim() == "up" ? (ushort)2 : (ushort)7;
                         mo.props["PhysicalAdapter"] = Directory.Exists(Path.Combine(dir, "device"));
