@@ -20,115 +20,111 @@ namespace DCAppUI
         /// </summary>
         public static EventGroup GetEvenGroup(DCEventArgs e)
         {
-            DCEventType enumEvenType = e.type;
-
-            string strEvenText = e.description;
-
-            EventGroup strEvenGroup = EventGroup.Others; //other event
+            EventGroup eventGroup = EventGroup.Others; //other event
 
             // Only RadioChange goes to Radio and only ProfileChange to Profile; the scan and
             // connect-attempt events are split between AutoScan and AutoConnect.
-            switch (enumEvenType)
+            switch (e.type)
             {
                 case Atheros.DCWlan.DCEventType.None:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
 
                 case Atheros.DCWlan.DCEventType.InfJoin:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
 
                 case Atheros.DCWlan.DCEventType.InfLeft:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
 
                 case Atheros.DCWlan.DCEventType.Associating:
-                    strEvenGroup = EventGroup.Connection;
+                    eventGroup = EventGroup.Connection;
                     break;
 
                 case Atheros.DCWlan.DCEventType.Associated:
-                    strEvenGroup = EventGroup.Connection;
+                    eventGroup = EventGroup.Connection;
                     break;
                 case Atheros.DCWlan.DCEventType.Authenticating:
-                    strEvenGroup = EventGroup.Connection;
+                    eventGroup = EventGroup.Connection;
                     break;
 
                 case Atheros.DCWlan.DCEventType.Connected:
-                    strEvenGroup = EventGroup.Connection;
+                    eventGroup = EventGroup.Connection;
                     break;
 
                 case Atheros.DCWlan.DCEventType.Disconnecting:
-                    strEvenGroup = EventGroup.Connection;
+                    eventGroup = EventGroup.Connection;
                     break;
 
                 case Atheros.DCWlan.DCEventType.Disconnected:
-                    strEvenGroup = EventGroup.Connection;
+                    eventGroup = EventGroup.Connection;
                     break;
 
                 case Atheros.DCWlan.DCEventType.RadioChange:
-                    strEvenGroup = EventGroup.Radio;
+                    eventGroup = EventGroup.Radio;
                     break;
 
                 case Atheros.DCWlan.DCEventType.Error:
-                    strEvenGroup = EventGroup.Others; 
+                    eventGroup = EventGroup.Others; 
                     break;
 
 
                 case Atheros.DCWlan.DCEventType.ScanComplete:
-                    strEvenGroup = EventGroup.AutoScan; 
+                    eventGroup = EventGroup.AutoScan; 
                     break;
                 case Atheros.DCWlan.DCEventType.ScanFailure:
-                    strEvenGroup = EventGroup.AutoScan;
+                    eventGroup = EventGroup.AutoScan;
                     break;
                 case Atheros.DCWlan.DCEventType.ConnectStart:
-                    strEvenGroup = EventGroup.AutoConnect;
+                    eventGroup = EventGroup.AutoConnect;
                     break;
                 case Atheros.DCWlan.DCEventType.ConnectComplete:
-                    strEvenGroup = EventGroup.AutoConnect;
+                    eventGroup = EventGroup.AutoConnect;
                     break;
                 case Atheros.DCWlan.DCEventType.ConnectFailure:
-                    strEvenGroup = EventGroup.AutoConnect;
+                    eventGroup = EventGroup.AutoConnect;
                     break;
 
                 case Atheros.DCWlan.DCEventType.ProfileChange:
-                    strEvenGroup = EventGroup.Profile;
+                    eventGroup = EventGroup.Profile;
                     break;
                 case Atheros.DCWlan.DCEventType.Report:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
                 case Atheros.DCWlan.DCEventType.AuthenticateSuccess:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
                 case Atheros.DCWlan.DCEventType.AuthenticateFiled:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
                 case Atheros.DCWlan.DCEventType.ScanForROM:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
                 case Atheros.DCWlan.DCEventType.AdapterInserted:
-                    strEvenGroup = EventGroup.Adapter;
+                    eventGroup = EventGroup.Adapter;
                     break;
                 case Atheros.DCWlan.DCEventType.AdapterRemoved:
-                    strEvenGroup = EventGroup.Adapter;
+                    eventGroup = EventGroup.Adapter;
                     break;
                 case Atheros.DCWlan.DCEventType.AdapterFunctionInsereted:
-                    strEvenGroup = EventGroup.Adapter;
+                    eventGroup = EventGroup.Adapter;
                     break;
                 case Atheros.DCWlan.DCEventType.AdapterFunctionRemoved:
-                    strEvenGroup = EventGroup.Adapter;
+                    eventGroup = EventGroup.Adapter;
                     break;
                 // AdapterMediaDisconnected sits in Others, not Adapter, though the other Adapter*
                 // events are grouped as Adapter.
                 case Atheros.DCWlan.DCEventType.AdapterMediaDisconnected:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
                 default:
-                    strEvenGroup = EventGroup.Others;
+                    eventGroup = EventGroup.Others;
                     break;
 
             }
 
-            return strEvenGroup;
+            return eventGroup;
         }
 
 
@@ -139,13 +135,11 @@ namespace DCAppUI
         /// </summary>
         public static string GetEvenString(DCEventArgs e)
         {
-            DCEventType enumEvenType = e.type;
-
             string strEvenText = e.description;
 
             string strRetEvenString = "";
 
-            switch (enumEvenType)
+            switch (e.type)
             {
                 case Atheros.DCWlan.DCEventType.None:
                     strRetEvenString = "";
@@ -256,9 +250,8 @@ namespace DCAppUI
         /// </summary>
         public static StateEvent ConnectionStateFromEvent(DCEventArgs e)
         {
-            DCEventType enumEvenType = e.type;
             ConnectionState csStatus = ConnectionState.Unknown;
-            switch (enumEvenType)
+            switch (e.type)
             {
                 case DCEventType.Associating:
                     csStatus = ConnectionState.Connecting;
@@ -303,9 +296,8 @@ namespace DCAppUI
                     break;
             }
 
-            string msg = GetEvenString(e);
             StateEvent stateEvent = new StateEvent();
-            stateEvent._msg = msg;
+            stateEvent._msg = GetEvenString(e);
             stateEvent._state = csStatus;
             return stateEvent;
 
@@ -318,12 +310,12 @@ namespace DCAppUI
         /// </summary>
         public static string GetConnectStatusName(DCConnectionStatus status)
         {
-            string[] _statusNames = DcMainRes._lstrConnectionStatus.Split(new char[] { '/' });
+            string[] statusNames = DcMainRes._lstrConnectionStatus.Split(new char[] { '/' });
             // Only the upper bound is checked; the index relies on status never being negative.
-            if ((int)status >= _statusNames.Length)
+            if ((int)status >= statusNames.Length)
                 return "";
             else
-                return _statusNames[(int)status];
+                return statusNames[(int)status];
 
         }
 
