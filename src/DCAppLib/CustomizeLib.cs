@@ -173,8 +173,8 @@ namespace DCAppLib
         {
             try
             {
-                System.Diagnostics.FileVersionInfo loader = System.Diagnostics.FileVersionInfo.GetVersionInfo("AWiCCust.dll");
-                if (loader != null)
+                System.Diagnostics.FileVersionInfo versionInfo = System.Diagnostics.FileVersionInfo.GetVersionInfo("AWiCCust.dll");
+                if (versionInfo != null)
                     GetCustomRes();
             }
             catch (Exception)
